@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Menu drawn with immediate-mode GUI each frame; every group button stores a random level number
-/// in f, then loads scene 2.
+/// in Taps.f, which the mode screen and the boards read, then loads scene 2.
 /// </summary>
 public class Start : MonoBehaviour
 {
@@ -25,25 +25,25 @@ public class Start : MonoBehaviour
 		// one of two values.
 		if(GUI.Button (new Rect (szer/2-150, wys-220, 150, 50), btnTexture1))
        {
-         f=Random.Range (3,5);
+         Taps.f=Random.Range (3,5);
          Application.LoadLevel (2);         
        }     
     
     if(GUI.Button (new Rect (szer/2-150, wys-170, 150, 50), btnTexture2))
     {
-         f=Random.Range (7,9);
+         Taps.f=Random.Range (7,9);
          Application.LoadLevel (2);         
     }   
     
     if(GUI.Button (new Rect (szer/2-150, wys-120, 150, 50), btnTexture3))
     {
-         f=Random.Range (11,13);
+         Taps.f=Random.Range (11,13);
          Application.LoadLevel (2);         
     }   
     
     if(GUI.Button (new Rect (szer/2-150, wys-70, 150, 50), btnTexture4))
     {
-         f=Random.Range (15,17);
+         Taps.f=Random.Range (15,17);
          Application.LoadLevel (2);         
     }   
     
@@ -51,25 +51,25 @@ public class Start : MonoBehaviour
     // apart, counted up from the bottom edge.
     if(GUI.Button (new Rect (szer/2, wys-220, 150, 50), btnTexture5))
        {
-         f=Random.Range (19,21);
+         Taps.f=Random.Range (19,21);
          Application.LoadLevel (2);         
        }     
     
     if(GUI.Button (new Rect (szer/2, wys-170, 150, 50), btnTexture6))
     {
-         f=Random.Range (23,25);
+         Taps.f=Random.Range (23,25);
          Application.LoadLevel (2);         
     }   
     
     if(GUI.Button (new Rect (szer/2, wys-120, 150, 50), btnTexture7))
     {
-         f=Random.Range (27,29);
+         Taps.f=Random.Range (27,29);
          Application.LoadLevel (2);         
     }   
     
     if(GUI.Button (new Rect (szer/2, wys-70, 150, 50), btnTexture8))
     {
-         f=Random.Range (31,33);
+         Taps.f=Random.Range (31,33);
          Application.LoadLevel (2);         
     }       
    

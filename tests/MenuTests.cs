@@ -57,4 +57,17 @@ public class MenuTests
         Gra.Click(name);
         Assert.Equal(7 + offset, Application.loadedLevel);
     }
+
+    [Fact]
+    public void GroupButtonDrawsItsBoardLevelIntoTapsAndQuitEnds()
+    {
+        Gra.Start(1);
+        Taps.f = 0;
+        Gra.ClickAt(400, 440);
+        Assert.InRange(Taps.f, 3, 4);
+        Assert.Equal(2, Application.loadedLevel);
+        Gra.Start(1);
+        Gra.ClickAt(20, 20);
+        Assert.True(Player.HasQuit);
+    }
 }
