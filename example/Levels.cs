@@ -46,32 +46,27 @@ public static class Levels
     {
         bool small = cards == 12;
         var plansza = new GameObject("Plansza");
-        Add(plansza, small ? "Losowanie" : "Losowanie18");
-        var mysz2 = Add(plansza, small ? "Mysz2" : "Mysz2a");
-        mysz2.GetType().GetField("prefab").SetValue(mysz2, Prefab);
-        Add(plansza, small ? "Menu2" : "Menu");
+        plansza.AddComponent(small ? typeof(Losowanie) : typeof(Losowanie18));
+        if (small) plansza.AddComponent<Mysz2>().prefab = Prefab;
+        else plansza.AddComponent<Mysz2a>().prefab = Prefab;
+        plansza.AddComponent(small ? typeof(Menu2) : typeof(Menu));
         var ruchy = new GameObject("Ruchy");
         ruchy.AddComponent<GUIText>();
-        Add(ruchy, small ? "Ruchy" : "Ruchy18");
+        ruchy.AddComponent(small ? typeof(Ruchy) : typeof(Ruchy18));
         new GameObject("Gratulacje").transform.position = new Vector3(0, -10, 0);
         for (int n = 1; n <= cards; n++)
-            Add(new GameObject("KartkaK" + n), Transformacja(n, small));
+            new GameObject("KartkaK" + n).AddComponent(Transformacja(n, small));
         for (int n = 1; n <= cards; n++)
         {
             var cover = new GameObject("Zasłona" + n);
-            Add(cover, Transformacja(n, small));
-            Add(cover, small ? "Mysz1" : "Mysz1a");
+            cover.AddComponent(Transformacja(n, small));
+            cover.AddComponent(small ? typeof(Mysz1) : typeof(Mysz1a));
         }
     }
 
-    static string Transformacja(int n, bool small)
+    /// <summary>Card N's script: TransformacjaN on the 4x3 board, Transformacja1a..12a or 13..18 on the 6x3.</summary>
+    static Type Transformacja(int n, bool small)
     {
-        return "Transformacja" + n + (small || n > 12 ? "" : "a");
-    }
-
-    static Component Add(GameObject target, string script)
-    {
-        Type type = typeof(Czas).Assembly.GetType(script, true);
-        return (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(target, null);
+        return typeof(Czas).Assembly.GetType("Transformacja" + n + (small || n > 12 ? "" : "a"), true);
     }
 }

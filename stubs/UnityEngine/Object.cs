@@ -1,5 +1,6 @@
 // A stand-in for the Unity engine: its objects and components, with only the members that the
 // game's scripts and the example call.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -62,9 +63,15 @@ namespace UnityEngine
             Player.objects.Add(this);
         }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component
         {
-            var component = new T { gameObject = this };
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(Type componentType)
+        {
+            var component = (Component)Activator.CreateInstance(componentType);
+            component.gameObject = this;
             components.Add(component);
             return component;
         }

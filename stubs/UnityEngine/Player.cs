@@ -100,7 +100,7 @@ namespace UnityEngine
         static void Send(IEnumerable<GameObject> targets, string message)
         {
             foreach (var target in targets)
-                foreach (var component in target.components.ToArray())
+                foreach (var component in target.components)
                 {
                     if (!(component is MonoBehaviour)) continue;
                     var key = (component.GetType(), message);
