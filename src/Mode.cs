@@ -4,6 +4,8 @@ public class Mode : MonoBehaviour {
 	
 	public virtual void OnGUI () 
 	{
+		// Integer Random.Range excludes its upper bound, so q is 0: the group menu already drew the
+		// board variant into Taps.f (3 or 4, 7 or 8, ...).
 		int q = Random.Range(0,1);
 
 		float y = Screen.height;

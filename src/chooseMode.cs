@@ -26,6 +26,8 @@ public class chooseMode : MonoBehaviour
 	
 	public virtual void OnMouseDown ()
 	{	
+		// Integer Random.Range excludes its upper bound, so p is 0: the group menu already drew the
+		// board variant into Taps.f (3 or 4, 7 or 8, ...).
 		int p=Random.Range (0,1);
 		
 		if(mode==0){
